@@ -112,7 +112,8 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             Setting.ShowLanguageTracks = splitContainer2.Panel1Collapsed;
             Setting.ShowLeftPanel = splitContainer1.Panel1Collapsed;
             Setting.ShowControls = splitContainer3.Panel2Collapsed;
-            Setting.FontNameOfSub = mainPlayer1.SubtitleFont.Name;
+            // The name asked for, not the one a missing font was replaced by.
+            Setting.FontNameOfSub = mainPlayer1.SubtitleFont.OriginalFontName == null ? mainPlayer1.SubtitleFont.Name : mainPlayer1.SubtitleFont.OriginalFontName;
             Setting.FontSizeOfSub = (int)mainPlayer1.SubtitleFont.Size;
             Setting.FontStyleOfSub = mainPlayer1.SubtitleFont.Style.ToString();
             Setting.ColorOfSub = mainPlayer1.SubtitleTextColor;
