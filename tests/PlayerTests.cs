@@ -34,8 +34,15 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Tests
             Assert.Equal("00:00:30.000", Ui.Get<ToolStripLabel>(Form, "TimeLable_Duration").Text);
             Assert.Equal("30.000", Ui.Get<ToolStripLabel>(Form, "TimeLable_DurationSec").Text);
             Assert.Equal(30000, Ui.Get<TrackBar>(Form, "trackBar_TimeLine").Maximum);
-            Assert.Equal("00:00:03.000", Ui.Get<Label>(Form, "label11").Text);
-            Assert.Equal("00:00:30.000", Ui.Get<Label>(Form, "label10").Text);
+            TableLayoutPanel Scale = Ui.Get<TableLayoutPanel>(Form, "tableLayoutPanel1");
+            string[] Texts = new string[11];
+            foreach (Control Label in Scale.Controls)
+            {
+                Texts[Scale.GetPositionFromControl(Label).Column] = Label.Text;
+            }
+            Assert.Equal("00:00:00.000", Texts[0]);
+            Assert.Equal("00:00:03.000", Texts[1]);
+            Assert.Equal("00:00:30.000", Texts[10]);
             Assert.True(Ui.Get<ToolStripButton>(Form, "SetAsEndtoolStripButton15").Enabled);
             Assert.False(Ui.Get<ToolStripButton>(Form, "toolStripButton1").Enabled);
             Assert.Equal("Change media", Ui.Get<ListBox>(Form, "listBox_Events").SelectedItem);

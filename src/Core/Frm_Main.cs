@@ -148,7 +148,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
 
         private void toolStripButton21_Click(object sender, EventArgs e)
         {
-            splitContainer2.Panel1Collapsed = !splitContainer2.Panel1Collapsed;
+            showLanguageTracksAndSubtitlesToolStripMenuItem_Click(sender, e);
         }
 
         private void showControlsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -158,7 +158,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
 
         private void toolStripButton23_Click(object sender, EventArgs e)
         {
-            splitContainer1.Panel1Collapsed = !splitContainer1.Panel1Collapsed;
+            showControlsToolStripMenuItem_Click(sender, e);
         }
 
         private void collapseControlsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -168,7 +168,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
 
         private void toolStripButton25_Click(object sender, EventArgs e)
         {
-            splitContainer3.Panel2Collapsed = !splitContainer3.Panel2Collapsed;
+            collapseControlsToolStripMenuItem_Click(sender, e);
         }
 
         private void ComboBox1_TimeMode_SelectedIndexChanged(object sender, EventArgs e)
@@ -1079,11 +1079,10 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             trackBar_TimeLine.Maximum = (int)(Duration * 1000);
             TimeLable_Duration.Text = ToTimeText(Duration);
             TimeLable_DurationSec.Text = Duration.ToString("F3", CultureInfo.InvariantCulture);
-            // The scale labels in the order the table shows them, from 0 to the duration.
-            Label[] Scale = new Label[] { label1, label11, label2, label3, label4, label5, label6, label7, label8, label9, label10 };
-            for (int ii = 0; ii < Scale.Length; ii++)
+            // Each scale label shows the time at the tenth of the duration where its column stands.
+            foreach (Control Scale in tableLayoutPanel1.Controls)
             {
-                Scale[ii].Text = ToTimeText(Duration * ii / 10);
+                Scale.Text = ToTimeText(Duration * tableLayoutPanel1.GetPositionFromControl(Scale).Column / 10);
             }
             Addbutton.Enabled = true;
             iD3TagsToolStripMenuItem.Enabled = Path.GetExtension(FileName).ToLowerInvariant() == ".mp3";

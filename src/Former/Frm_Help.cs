@@ -40,14 +40,6 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Former
             this.ResumeLayout(false);
         }
 
-        public TextBox HelpBox
-        {
-            get
-            {
-                return textBox_Help;
-            }
-        }
-
         private void Frm_Help_Shown(object sender, System.EventArgs e)
         {
             textBox_Help.SelectionStart = _StartAt;
