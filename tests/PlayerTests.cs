@@ -218,5 +218,52 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Tests
             Assert.Equal(6.75, Sub.EndTime, 3);
             Form.Dispose();
         }
+
+        [Fact]
+        public void SubtitleFontSetsThePlayerAndTheSettings()
+        {
+            Frm_Main Form = Ui.NewWindow();
+            Ui.WithDialogs(() => Ui.Click(Form, "toolStripButton26_Click"), Dialog =>
+            {
+                List<Control> Controls = new List<Control>();
+                foreach (Control Child in Dialog.Controls)
+                {
+                    Controls.Add(Child);
+                    foreach (Control Inner in Child.Controls)
+                    {
+                        Controls.Add(Inner);
+                    }
+                }
+                foreach (Control Child in Controls)
+                {
+                    ListControl Choices = Child as ListControl;
+                    string Wanted = Child.Text == "Bold" ? "Italic" : Child.Text == "18" ? "22" : Child.GetType().Name == "ColorComboBox" ? "Yellow" : null;
+                    if (Choices is ListBox && Wanted != null)
+                    {
+                        ((ListBox)Choices).SelectedIndex = ((ListBox)Choices).FindStringExact(Wanted);
+                    }
+                    if (Choices is ComboBox && Wanted != null)
+                    {
+                        ComboBox Colors = (ComboBox)Choices;
+                        for (int ii = 0; ii < Colors.Items.Count; ii++)
+                        {
+                            Colors.SelectedIndex = Colors.Items[ii].ToString().Contains(Wanted) ? ii : Colors.SelectedIndex;
+                        }
+                    }
+                }
+                foreach (Control Child in Controls)
+                {
+                    if (Child is Button && Child.Text == "OK")
+                    {
+                        ((Button)Child).PerformClick();
+                    }
+                }
+                return true;
+            });
+            Assert.Equal(System.Drawing.Color.Yellow.ToArgb(), Player(Form).SubtitleTextColor.ToArgb());
+            Assert.Equal(22, Main.Setting.FontSizeOfSub);
+            Assert.Equal("Italic", Main.Setting.FontStyleOfSub);
+            Form.Dispose();
+        }
     }
 }
