@@ -275,11 +275,6 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             UpdateTitle();
         }
 
-        private void StartMediaCheck()
-        {
-            timer1_MediaCheck.Start();
-        }
-
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!AskSaveChanges())
@@ -324,7 +319,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             Main.CurrentProject = NewOne;
             ShowProject(0);
             StartEvents("New project");
-            StartMediaCheck();
+            timer1_MediaCheck.Start();
         }
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
@@ -358,7 +353,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             StartEvents("Open project");
             Main.Setting.AddRecent(FileName);
             ShowRecentProjects();
-            StartMediaCheck();
+            timer1_MediaCheck.Start();
         }
 
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
@@ -512,7 +507,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             ShowEvents();
             if (Main.CurrentProject.MediaFile != OldMedia)
             {
-                StartMediaCheck();
+                timer1_MediaCheck.Start();
             }
         }
 
@@ -1061,28 +1056,18 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         //////////////////////////————————————>> Player
         #region Player
 
-        /// <summary>
-        /// hh:mm:ss.mmm
-        /// </summary>
-        private static string ToTimeText(double Seconds)
-        {
-            long Milli = (long)Math.Round(Seconds * 1000);
-            return (Milli / 3600000).ToString("00") + ":" + (Milli / 60000 % 60).ToString("00") + ":"
-                + (Milli / 1000 % 60).ToString("00") + "." + (Milli % 1000).ToString("000");
-        }
-
         private void LoadMedia(string FileName)
         {
             mainPlayer1.LoadMedia(FileName);
             double Duration = mainPlayer1.Duration;
             trackBar_TimeLine.Value = 0;
             trackBar_TimeLine.Maximum = (int)(Duration * 1000);
-            TimeLable_Duration.Text = ToTimeText(Duration);
+            TimeLable_Duration.Text = SubRipFormat.ToTimeText(Duration, ".");
             TimeLable_DurationSec.Text = Duration.ToString("F3", CultureInfo.InvariantCulture);
             // Each scale label shows the time at the tenth of the duration where its column stands.
             foreach (Control Scale in tableLayoutPanel1.Controls)
             {
-                Scale.Text = ToTimeText(Duration * tableLayoutPanel1.GetPositionFromControl(Scale).Column / 10);
+                Scale.Text = SubRipFormat.ToTimeText(Duration * tableLayoutPanel1.GetPositionFromControl(Scale).Column / 10, ".");
             }
             Addbutton.Enabled = true;
             iD3TagsToolStripMenuItem.Enabled = Path.GetExtension(FileName).ToLowerInvariant() == ".mp3";
@@ -1153,7 +1138,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                 return;
             }
             FileInfo Media = new FileInfo(mainPlayer1.MediaFile);
-            MSGBox.ShowMessage("Name: " + Media.Name + "\nFolder: " + Media.DirectoryName + "\nSize: " + Media.Length.ToString() + " bytes\nDuration: " + ToTimeText(mainPlayer1.Duration),
+            MSGBox.ShowMessage("Name: " + Media.Name + "\nFolder: " + Media.DirectoryName + "\nSize: " + Media.Length.ToString() + " bytes\nDuration: " + SubRipFormat.ToTimeText(mainPlayer1.Duration, "."),
                 "Media properties", MessageButtons.Ok, MessageType.Information);
         }
 
@@ -1233,7 +1218,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                 return;
             }
             double Position = mainPlayer1.CurrentPosition;
-            TimeLable_Current.Text = ToTimeText(Position);
+            TimeLable_Current.Text = SubRipFormat.ToTimeText(Position, ".");
             TimeLable_CurrentSec.Text = Position.ToString("F3", CultureInfo.InvariantCulture);
             if (!_TimeLineHeld)
             {

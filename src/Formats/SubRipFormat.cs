@@ -84,7 +84,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Formats
             {
                 Subtitle Sub = Track.Subtitles[ii];
                 Builder.Append((ii + 1).ToString() + "\r\n");
-                Builder.Append(ToTimeText(Sub.StartTime) + " --> " + ToTimeText(Sub.EndTime) + "\r\n");
+                Builder.Append(ToTimeText(Sub.StartTime, ",") + " --> " + ToTimeText(Sub.EndTime, ",") + "\r\n");
                 Builder.Append(Sub.Text.Replace("\r\n", "\n").Replace("\n", "\r\n") + "\r\n");
                 Builder.Append("\r\n");
             }
@@ -98,11 +98,14 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Formats
                 + int.Parse(Times.Groups[First + 2].Value) + int.Parse(Milli) / 1000.0;
         }
 
-        private static string ToTimeText(double Seconds)
+        /// <summary>
+        /// hh:mm:ss, then MilliSeparator and the milliseconds; the player's clock uses it too.
+        /// </summary>
+        public static string ToTimeText(double Seconds, string MilliSeparator)
         {
             long Milli = (long)Math.Round(Seconds * 1000);
             return (Milli / 3600000).ToString("00") + ":" + (Milli / 60000 % 60).ToString("00") + ":"
-                + (Milli / 1000 % 60).ToString("00") + "," + (Milli % 1000).ToString("000", CultureInfo.InvariantCulture);
+                + (Milli / 1000 % 60).ToString("00") + MilliSeparator + (Milli % 1000).ToString("000", CultureInfo.InvariantCulture);
         }
     }
 
