@@ -173,8 +173,10 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Tests
             Track.Subtitles.Add(new Subtitle(4, 5, "Good bye"));
             Ui.Call(Form, "ShowProject", 0);
             List(Form).Items[0].Selected = true;
+            Assert.Equal(100, Ui.Get<ToolStripTextBox>(Form, "TextBox_search").Width);
             Find(Form, "Good");
             Assert.True(List(Form).Items[2].Selected);
+            Assert.True(List(Form).Focused);
             Find(Form, "Good");
             Assert.True(List(Form).Items[0].Selected);
             Assert.Single(List(Form).SelectedItems);

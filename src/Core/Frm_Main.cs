@@ -43,6 +43,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         public Frm_Main()
         {
             InitializeComponent();
+            TextBox_search.TextBox.MinimumSize = new Size(100, 0);
             this.ComboBox_sliderticklish.SelectedIndexChanged += new EventHandler(this.ComboBox_sliderticklish_SelectedIndexChanged);
             this.Shown += new EventHandler(this.Frm_Main_Shown);
             ApplySettings();
@@ -960,6 +961,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                     List<int> Indexes = new List<int>();
                     Indexes.Add(Index);
                     SelectSubtitles(Indexes);
+                    listView1_SubtitlesData.Focus();
                     return;
                 }
             }

@@ -32,39 +32,16 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Former
     #region MSGBox
 
     /// <summary>
-    /// Every message to the user goes through here, over MessageBox.
+    /// Every message to the user goes through here, in the program's own message window.
     /// </summary>
     public static class MSGBox
     {
         public static DialogResult ShowMessage(string Text, string Caption, MessageButtons Buttons, MessageType Type)
         {
-            MessageBoxButtons BoxButtons = MessageBoxButtons.OK;
-            switch (Buttons)
+            using (Frm_Message Message = new Frm_Message(Text, Caption, Buttons, Type))
             {
-                case MessageButtons.OkCancel:
-                    BoxButtons = MessageBoxButtons.OKCancel;
-                    break;
-                case MessageButtons.YesNo:
-                    BoxButtons = MessageBoxButtons.YesNo;
-                    break;
-                case MessageButtons.YesNoCancel:
-                    BoxButtons = MessageBoxButtons.YesNoCancel;
-                    break;
+                return Message.ShowDialog();
             }
-            MessageBoxIcon BoxIcon = MessageBoxIcon.Information;
-            switch (Type)
-            {
-                case MessageType.Error:
-                    BoxIcon = MessageBoxIcon.Error;
-                    break;
-                case MessageType.Warning:
-                    BoxIcon = MessageBoxIcon.Warning;
-                    break;
-                case MessageType.Question:
-                    BoxIcon = MessageBoxIcon.Question;
-                    break;
-            }
-            return MessageBox.Show(Text, Caption, BoxButtons, BoxIcon);
         }
     }
 
