@@ -392,7 +392,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             // exportToPELBEDORSubtitlesFormatToolStripMenuItem
             // 
             this.exportToPELBEDORSubtitlesFormatToolStripMenuItem.Name = "exportToPELBEDORSubtitlesFormatToolStripMenuItem";
-            this.exportToPELBEDORSubtitlesFormatToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Alt | Keys.Z;
+            this.exportToPELBEDORSubtitlesFormatToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Alt | Keys.X;
             this.exportToPELBEDORSubtitlesFormatToolStripMenuItem.Size = new Size(300, 22);
             this.exportToPELBEDORSubtitlesFormatToolStripMenuItem.Text = "Export to PELBEDOR Subtitles format";
             this.exportToPELBEDORSubtitlesFormatToolStripMenuItem.Click += new EventHandler(this.exportToPELBEDORSubtitlesFormatToolStripMenuItem_Click);
@@ -2148,16 +2148,16 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.090909F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.090909F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.090909F));
-            this.tableLayoutPanel1.Controls.Add(this.label11, 0, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label10, 9, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label9, 8, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label8, 7, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label7, 6, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label6, 5, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label5, 4, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label4, 3, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label3, 2, 0);
-            this.tableLayoutPanel1.Controls.Add(this.label2, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label11, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label10, 10, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label9, 9, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label8, 8, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label7, 7, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label6, 6, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label5, 5, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label4, 4, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label3, 3, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label2, 2, 0);
             this.tableLayoutPanel1.Controls.Add(this.label1, 0, 0);
             this.tableLayoutPanel1.Dock = DockStyle.Top;
             this.tableLayoutPanel1.Location = new Point(3, 16);

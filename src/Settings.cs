@@ -542,10 +542,9 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
 
         public void Save()
         {
-            // Overwrites Settings.xml next to the executable on every call. The writer is not
-            // wrapped in using or try, so an exception while writing leaves the file handle open
-            // until collection.
-            XmlWriter xmlWriter = XmlWriter.Create(Main.FileInf.ApplicationStartupDirectory + @"\Settings.xml");
+            // Overwrites Settings.xml next to the executable on every call. The using declaration
+            // closes the file even when an exception stops the writing.
+            using XmlWriter xmlWriter = XmlWriter.Create(Main.FileInf.ApplicationStartupDirectory + @"\Settings.xml");
             // The root name and the Version attribute are what Load checks first; renaming either
             // makes every saved setting be ignored.
             xmlWriter.WriteStartElement("PELBEDORSubtitlesMakerProSettings");
@@ -700,13 +699,13 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         /// <summary>
         /// Reads Settings.xml if it exists and copies each known element into its field. A missing
         /// file, a different root name or a version mismatch leaves every default untouched. A
-        /// malformed number or boolean throws out of Load and skips the Close below.
+        /// malformed number or boolean throws out of Load; the reader is closed all the same.
         /// </summary>
         public void Load()
         {
             if (File.Exists(Main.FileInf.ApplicationStartupDirectory + @"\Settings.xml"))
             {
-                XmlReader xmlReader = XmlReader.Create(Main.FileInf.ApplicationStartupDirectory + @"\Settings.xml");
+                using XmlReader xmlReader = XmlReader.Create(Main.FileInf.ApplicationStartupDirectory + @"\Settings.xml");
                 // Assumes the file starts with an XML declaration, as XmlWriter.Create writes by
                 // default; without it the second Read lands past the root and the name check
                 // fails.

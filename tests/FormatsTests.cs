@@ -95,6 +95,17 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Tests
         }
 
         [Fact]
+        public void ACutShortPsfGivesTheErrorBoxAndCanBeExportedOverAfter()
+        {
+            Frm_Main Form = Ui.NewWindow();
+            string Broken = Write("broken.psf", "<?xml version=\"1.0\"?><PELBEDORSubtitles Version=\"1.0\"><LanguageTrack Name=\"a\"><Sub");
+            Ui.WithDialogs(() => Ui.Call(Form, "ImportFile", Broken, Main.SubtitleFormatsList[0]), Ui.Press(DialogResult.OK));
+            Assert.Empty(Main.CurrentProject.LanguageTracks);
+            Main.SubtitleFormatsList[0].Write(new LanguageTrack(), Broken);
+            Form.Dispose();
+        }
+
+        [Fact]
         public void ExportWithNoTrackSelectedSaysSo()
         {
             Frm_Main Form = Ui.NewWindow();

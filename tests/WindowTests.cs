@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using PELBEDOR.SubtitlesMakerProfessional.Base;
 using PELBEDOR.SubtitlesMakerProfessional.Core;
 using Xunit;
@@ -25,6 +26,11 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Tests
             Assert.Equal("Comic Sans MS", Ui.Get<Controls.MainPlayer>(Form, "mainPlayer1").SubtitleFont.OriginalFontName);
             Assert.Equal(100, Ui.Get<Timer>(Form, "timer1_Player").Interval);
             Assert.EndsWith("PELBEDOR Subtitles Maker Professional", Form.Text);
+            TableLayoutPanel Scale = Ui.Get<TableLayoutPanel>(Form, "tableLayoutPanel1");
+            for (int ii = 0; ii <= 10; ii++)
+            {
+                Assert.Equal("00:00:" + ii.ToString("00") + ".000", Scale.GetControlFromPosition(ii, 0).Text);
+            }
             Form.Dispose();
         }
 
@@ -55,6 +61,19 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Tests
             Assert.False(Ui.Get<ToolStripMenuItem>(Again, "showStatusStripToolStripMenuItem").Checked);
             Assert.Equal("PAL (25 Frame)", Ui.Get<ToolStripComboBox>(Again, "ComboBox1_TimeMode").Text);
             Again.Dispose();
+        }
+
+        [Fact]
+        public void ASettingsFileCutShortThrowsAndTheNextSaveStillWritesIt()
+        {
+            Frm_Main Form = Ui.NewWindow();
+            string SettingsFile = Path.Combine(Main.StartUpPath, "Settings.xml");
+            Main.Setting.Save();
+            File.WriteAllText(SettingsFile, File.ReadAllText(SettingsFile).Substring(0, 300));
+            Assert.Throws<XmlException>(() => Main.Setting.Load());
+            Main.Setting.Save();
+            Main.Setting.Load();
+            Form.Dispose();
         }
 
         [Fact]

@@ -27,7 +27,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
 
         public void SaveProject(Project ProjectToSave, string FileName)
         {
-            XmlWriter xmlWriter = XmlWriter.Create(FileName);
+            using XmlWriter xmlWriter = XmlWriter.Create(FileName);
             xmlWriter.WriteStartElement("PELBEDORSubtitlesMakerProject");
             xmlWriter.WriteAttributeString("Version", Main.AssemblyWrap.AssemblyVersion);
             xmlWriter.WriteStartElement("Project");

@@ -28,7 +28,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Formats
         public LanguageTrack Read(string FileName)
         {
             List<LanguageTrack> Tracks = new List<LanguageTrack>();
-            XmlReader xmlReader = XmlReader.Create(FileName);
+            using XmlReader xmlReader = XmlReader.Create(FileName);
             while (xmlReader.Read())
             {
                 ReadLanguageTrackNode(xmlReader, Tracks);
@@ -45,7 +45,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Formats
 
         public void Write(LanguageTrack Track, string FileName)
         {
-            XmlWriter xmlWriter = XmlWriter.Create(FileName);
+            using XmlWriter xmlWriter = XmlWriter.Create(FileName);
             xmlWriter.WriteStartElement("PELBEDORSubtitles");
             xmlWriter.WriteAttributeString("Version", "1.0");
             WriteLanguageTrack(xmlWriter, Track);
