@@ -53,29 +53,22 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         {
             Project OpenedProject = new Project();
             List<LanguageTrack> Tracks = new List<LanguageTrack>();
-            XmlReader xmlReader = XmlReader.Create(FileName);
-            try
+            using XmlReader xmlReader = XmlReader.Create(FileName);
+            xmlReader.MoveToContent();
+            if (xmlReader.Name != "PELBEDORSubtitlesMakerProject")
             {
-                xmlReader.MoveToContent();
-                if (xmlReader.Name != "PELBEDORSubtitlesMakerProject")
-                {
-                    throw new InvalidDataException("This is not a PELBEDOR Subtitles Maker project file.");
-                }
-                while (xmlReader.Read())
-                {
-                    if (xmlReader.NodeType == XmlNodeType.Element && xmlReader.Name == "Project")
-                    {
-                        xmlReader.MoveToAttribute("Name");
-                        OpenedProject.Name = xmlReader.Value;
-                        xmlReader.MoveToAttribute("MediaFile");
-                        OpenedProject.MediaFile = xmlReader.Value;
-                    }
-                    PELBEDORSubtitlesFormat.ReadLanguageTrackNode(xmlReader, Tracks);
-                }
+                throw new InvalidDataException("This is not a PELBEDOR Subtitles Maker project file.");
             }
-            finally
+            while (xmlReader.Read())
             {
-                xmlReader.Close();
+                if (xmlReader.NodeType == XmlNodeType.Element && xmlReader.Name == "Project")
+                {
+                    xmlReader.MoveToAttribute("Name");
+                    OpenedProject.Name = xmlReader.Value;
+                    xmlReader.MoveToAttribute("MediaFile");
+                    OpenedProject.MediaFile = xmlReader.Value;
+                }
+                PELBEDORSubtitlesFormat.ReadLanguageTrackNode(xmlReader, Tracks);
             }
             OpenedProject.LanguageTracks = Tracks;
             OpenedProject.FileName = FileName;
