@@ -192,7 +192,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             this.toolStripSeparator12 = new ToolStripSeparator();
             this.TimeLable_DurationSec = new ToolStripLabel();
             this.toolStripSeparator29 = new ToolStripSeparator();
-            this.ComboBox_sliderticklish = new ToolStripComboBox();
+            this.ComboBox_SliderTick = new ToolStripComboBox();
             this.toolStrip3 = new ToolStrip();
             this.Addbutton = new ToolStripButton();
             this.SetAsEndtoolStripButton15 = new ToolStripButton();
@@ -1874,7 +1874,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             this.toolStripSeparator12,
             this.TimeLable_DurationSec,
             this.toolStripSeparator29,
-            this.ComboBox_sliderticklish});
+            this.ComboBox_SliderTick});
             this.toolStrip4.Location = new Point(3, 102);
             this.toolStrip4.Name = "toolStrip4";
             this.toolStrip4.RenderMode = ToolStripRenderMode.System;
@@ -1971,10 +1971,10 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             this.toolStripSeparator29.Name = "toolStripSeparator29";
             this.toolStripSeparator29.Size = new Size(6, 27);
             // 
-            // ComboBox_sliderticklish
+            // ComboBox_SliderTick
             // 
-            this.ComboBox_sliderticklish.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBox_sliderticklish.Items.AddRange(new object[] {
+            this.ComboBox_SliderTick.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBox_SliderTick.Items.AddRange(new object[] {
             "Milli seconds",
             "Second",
             "10 Seconds",
@@ -1985,8 +1985,8 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             "Minute",
             "25 Frame (PAL)",
             "29.97 Frame (NTSC)"});
-            this.ComboBox_sliderticklish.Name = "ComboBox_sliderticklish";
-            this.ComboBox_sliderticklish.Size = new Size(150, 23);
+            this.ComboBox_SliderTick.Name = "ComboBox_SliderTick";
+            this.ComboBox_SliderTick.Size = new Size(150, 23);
             // 
             // toolStrip3
             // 
@@ -2506,7 +2506,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         private ToolStripSeparator toolStripSeparator12;
         private ToolStripLabel TimeLable_DurationSec;
         private ToolStripSeparator toolStripSeparator29;
-        private ToolStripComboBox ComboBox_sliderticklish;
+        private ToolStripComboBox ComboBox_SliderTick;
         private ToolStrip toolStrip3;
         private ToolStripButton Addbutton;
         private ToolStripButton SetAsEndtoolStripButton15;

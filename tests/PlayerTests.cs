@@ -153,9 +153,9 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Tests
             Assert.Equal(20000, TimeLine.Value);
             Ui.Call(Form, "trackBar_TimeLine_MouseUp", null, null);
             Assert.Equal(20, Player(Form).CurrentPosition, 3);
-            Ui.Get<ToolStripComboBox>(Form, "ComboBox_sliderticklish").SelectedIndex = 2;
+            Ui.Get<ToolStripComboBox>(Form, "ComboBox_SliderTick").SelectedIndex = 2;
             Assert.Equal(10000, TimeLine.TickFrequency);
-            Ui.Get<ToolStripComboBox>(Form, "ComboBox_sliderticklish").SelectedIndex = 8;
+            Ui.Get<ToolStripComboBox>(Form, "ComboBox_SliderTick").SelectedIndex = 8;
             Assert.Equal(40, TimeLine.TickFrequency);
             Form.Dispose();
         }

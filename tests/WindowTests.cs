@@ -19,7 +19,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Tests
             Frm_Main Form = Ui.NewWindow();
             Assert.Equal(new Rectangle(4, 2, 1016, 733), Form.Bounds);
             Assert.Equal("Time Span", Ui.Get<ToolStripComboBox>(Form, "ComboBox1_TimeMode").Text);
-            Assert.Equal("Second", Ui.Get<ToolStripComboBox>(Form, "ComboBox_sliderticklish").Text);
+            Assert.Equal("Second", Ui.Get<ToolStripComboBox>(Form, "ComboBox_SliderTick").Text);
             Assert.Equal(414, Ui.Get<SplitContainer>(Form, "splitContainer1").SplitterDistance);
             Assert.Equal(80, Ui.Get<ColumnHeader>(Form, "columnHeader2").Width);
             Assert.False(Ui.Get<SplitContainer>(Form, "splitContainer3").Panel2Collapsed);

@@ -44,7 +44,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         {
             InitializeComponent();
             TextBox_search.TextBox.MinimumSize = new Size(100, 0);
-            this.ComboBox_sliderticklish.SelectedIndexChanged += new EventHandler(this.ComboBox_sliderticklish_SelectedIndexChanged);
+            this.ComboBox_SliderTick.SelectedIndexChanged += new EventHandler(this.ComboBox_SliderTick_SelectedIndexChanged);
             this.Shown += new EventHandler(this.Frm_Main_Shown);
             ApplySettings();
             ShowProject(0);
@@ -72,7 +72,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             columnHeader4.Width = Setting.DurationTimeColumnSize;
             columnHeader5.Width = Setting.TextColumnSize;
             ComboBox1_TimeMode.SelectedIndex = ComboBox1_TimeMode.Items.IndexOf(Setting.Time_Mode);
-            ComboBox_sliderticklish.SelectedIndex = ComboBox_sliderticklish.Items.IndexOf(Setting.SliderTick);
+            ComboBox_SliderTick.SelectedIndex = ComboBox_SliderTick.Items.IndexOf(Setting.SliderTick);
             toolStrip1.Visible = Setting.ShowToolsStrip;
             showToolStripToolStripMenuItem.Checked = Setting.ShowToolsStrip;
             statusStrip1.Visible = Setting.ShowStatusStrip;
@@ -107,7 +107,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             Setting.DurationTimeColumnSize = columnHeader4.Width;
             Setting.TextColumnSize = columnHeader5.Width;
             Setting.Time_Mode = ComboBox1_TimeMode.Text;
-            Setting.SliderTick = ComboBox_sliderticklish.Text;
+            Setting.SliderTick = ComboBox_SliderTick.Text;
             Setting.ShowToolsStrip = showToolStripToolStripMenuItem.Checked;
             Setting.ShowStatusStrip = showStatusStripToolStripMenuItem.Checked;
             Setting.ShowLanguageTracks = splitContainer2.Panel1Collapsed;
@@ -1203,13 +1203,13 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             _TimeLineHeld = false;
         }
 
-        private void ComboBox_sliderticklish_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboBox_SliderTick_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Tick spacing in milliseconds, in the combo's order.
             int[] Spacing = new int[] { 1, 1000, 10000, 20000, 30000, 40000, 50000, 60000, 40, 33 };
-            if (ComboBox_sliderticklish.SelectedIndex >= 0)
+            if (ComboBox_SliderTick.SelectedIndex >= 0)
             {
-                trackBar_TimeLine.TickFrequency = Spacing[ComboBox_sliderticklish.SelectedIndex];
+                trackBar_TimeLine.TickFrequency = Spacing[ComboBox_SliderTick.SelectedIndex];
             }
         }
 
