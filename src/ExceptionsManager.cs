@@ -14,7 +14,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         {
             // Exact type match, so a subclass of DllNotFoundException falls through to the generic
             // message.
-            if (Ex.GetType() == typeof(System.DllNotFoundException))
+            if (Ex.GetType() == typeof(DllNotFoundException))
             {
                 MSGBox.ShowMessage("Dll not found, reinstall the program may solve this problem .", "Dll Not Found !!", MessageButtons.Ok, MessageType.Error);
             }

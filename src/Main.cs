@@ -16,7 +16,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
     public static class Main
     {
         private static AssemblyWrapper _AssemblyWrap = new AssemblyWrapper();
-        private static Filer _FileInfo = new Filer();
+        private static Filer _Filer = new Filer();
         private static ExceptionsManager _ExMan = new ExceptionsManager();
         private static Settings _Settings = new Settings();
         private static Project _CurrentProject = new Project();
@@ -27,7 +27,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         /// </summary>
         private static bool _Closed = false;
         private static Frm_Main _MainForm;
-        public static System.String StartUpPath
+        public static string StartUpPath
         {
             get
             {
@@ -45,7 +45,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
         {
             get
             {
-                return _FileInfo;
+                return _Filer;
             }
         }
         public static ExceptionsManager ExManager
@@ -80,21 +80,21 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
             _Closed = true;
             Application.Exit();
         }
-        public static PELBEDOR.SubtitlesMakerProfessional.Core.Settings Setting
+        public static Settings Setting
         {
             get
             {
                 return _Settings;
             }
         }
-        public static System.Boolean Closed
+        public static bool Closed
         {
             get
             {
                 return _Closed;
             }
         }
-        public static PELBEDOR.SubtitlesMakerProfessional.Base.Project CurrentProject
+        public static Project CurrentProject
         {
             get
             {
