@@ -713,7 +713,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                 xmlReader.Read(); //---->> To Read root element
                 if (xmlReader.Name == "PELBEDORSubtitlesMakerProSettings")
                 {
-                    if (xmlReader.HasAttributes == true)
+                    if (xmlReader.HasAttributes)
                     {
                         // The settings are only applied when saved by the exact same assembly
                         // version; any upgrade resets everything to defaults.
@@ -733,73 +733,73 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                                 if (xmlReader.Name == "ShowTipOfDay")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _ShowTipOfDay = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _ShowTipOfDay = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "TipOfDayIndex")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _TipOfDayIndex = Convert.ToInt32(xmlReader.Value.ToString());
+                                    _TipOfDayIndex = Convert.ToInt32(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "Rewind")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _Rewind = Convert.ToInt32(xmlReader.Value.ToString());
+                                    _Rewind = Convert.ToInt32(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "Farward")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _Farward = Convert.ToInt32(xmlReader.Value.ToString());
+                                    _Farward = Convert.ToInt32(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "PlayerTimer")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _PlayerTimer = Convert.ToInt32(xmlReader.Value.ToString());
+                                    _PlayerTimer = Convert.ToInt32(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "WarnWhenId3")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _WarnWhenId3 = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _WarnWhenId3 = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "AlwaysCheckMedia")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _AlwaysCheckMedia = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _AlwaysCheckMedia = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "DefaultLanguage")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _DefaultLanguage = xmlReader.Value.ToString();
+                                    _DefaultLanguage = xmlReader.Value;
                                 }
 
                                 if (xmlReader.Name == "KeySensitiveInSearch")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _KeySensitiveInSearch = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _KeySensitiveInSearch = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "ShowWizardWhenNewProject")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _ShowWizardWhenNewProject = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _ShowWizardWhenNewProject = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "EditSubtitleAfterAdd")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _EditSubtitleAfterAdd = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _EditSubtitleAfterAdd = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "RightToLeft")
                                 {
                                     xmlReader.MoveToAttribute("Id");
-                                    _RightToLeft = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _RightToLeft = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 // A missing attribute leaves the reader on the previous node, so a
@@ -808,11 +808,11 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                                 if (xmlReader.Name == "Font")
                                 {
                                     xmlReader.MoveToAttribute("Name");
-                                    _FontName = xmlReader.Value.ToString();
+                                    _FontName = xmlReader.Value;
                                     xmlReader.MoveToAttribute("Size");
                                     _FontSize = Convert.ToInt32(xmlReader.Value);
                                     xmlReader.MoveToAttribute("Style");
-                                    _FontStyle = xmlReader.Value.ToString();
+                                    _FontStyle = xmlReader.Value;
                                 }
 
                                 if (xmlReader.Name == "Color")
@@ -825,43 +825,43 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                                 if (xmlReader.Name == "ShowControls")
                                 {
                                     xmlReader.MoveToAttribute("Mode");
-                                    _ShowControls = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _ShowControls = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "ShowToolsStrip")
                                 {
                                     xmlReader.MoveToAttribute("Mode");
-                                    _ShowToolsStrip = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _ShowToolsStrip = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "ShowStatusStrip")
                                 {
                                     xmlReader.MoveToAttribute("Mode");
-                                    _ShowStatusStrip = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _ShowStatusStrip = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "ShowLeftPanel")
                                 {
                                     xmlReader.MoveToAttribute("Mode");
-                                    _ShowLeftPanel = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _ShowLeftPanel = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "ShowLanguageTracks")
                                 {
                                     xmlReader.MoveToAttribute("Mode");
-                                    _ShowLanguageTracks = Convert.ToBoolean(xmlReader.Value.ToString());
+                                    _ShowLanguageTracks = Convert.ToBoolean(xmlReader.Value);
                                 }
 
                                 if (xmlReader.Name == "TimeMode")
                                 {
                                     xmlReader.MoveToAttribute("Mode");
-                                    _TimeMode = xmlReader.Value.ToString();
+                                    _TimeMode = xmlReader.Value;
                                 }
 
                                 if (xmlReader.Name == "SliderTick")
                                 {
                                     xmlReader.MoveToAttribute("Type");
-                                    _SliderTick = xmlReader.Value.ToString();
+                                    _SliderTick = xmlReader.Value;
                                 }
 
                                 // Appends to whatever the list already holds, so calling Load
@@ -869,7 +869,7 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                                 if (xmlReader.Name == "Rec")
                                 {
                                     xmlReader.MoveToAttribute("pat");
-                                    _Recents.Add(xmlReader.Value.ToString());
+                                    _Recents.Add(xmlReader.Value);
                                 }
 
                                 // All five widths must be present; each MoveToAttribute is
