@@ -70,15 +70,15 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                     {
                         tempEndHHMMSSMili = tempEndHHMMSSMili.Substring(0, 12);
                     }
-                    string tempDuraitonHHMMSSMili = TimeSpan.FromSeconds(Sub.Duration).ToString();
-                    if (tempDuraitonHHMMSSMili.Length >= 12)
+                    string tempDurationHHMMSSMili = TimeSpan.FromSeconds(Sub.Duration).ToString();
+                    if (tempDurationHHMMSSMili.Length >= 12)
                     {
-                        tempDuraitonHHMMSSMili = tempDuraitonHHMMSSMili.Substring(0, 12);
+                        tempDurationHHMMSSMili = tempDurationHHMMSSMili.Substring(0, 12);
                     }
 
                     this.SubItems.Add(tempStartHHMMSSMili);
                     this.SubItems.Add(tempEndHHMMSSMili);
-                    this.SubItems.Add(tempDuraitonHHMMSSMili);
+                    this.SubItems.Add(tempDurationHHMMSSMili);
                     this.SubItems.Add(Sub.Text);
                     break;
                 case TimeMode.Freame25:
@@ -88,13 +88,13 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                     // come from the first 8 characters below.
                     int tempStartCountF25 = TimeSpan.FromSeconds(Sub.StartTime).Milliseconds;
                     int tempEndCountF25 = TimeSpan.FromSeconds(Sub.EndTime).Milliseconds;
-                    int tempDuraitonCountF25 = TimeSpan.FromSeconds(Sub.Duration).Milliseconds;
+                    int tempDurationCountF25 = TimeSpan.FromSeconds(Sub.Duration).Milliseconds;
 
                     // Integer arithmetic truncates: 520 ms * 25 / 1000 = 13 (13000/1000), giving
                     // frames 00 to 24.
                     string tempStartFrame25 = ((tempStartCountF25 * 25) / 1000).ToString();
                     string tempEndFrame25 = ((tempEndCountF25 * 25) / 1000).ToString();
-                    string tempDurationFrame25 = ((tempDuraitonCountF25 * 25) / 1000).ToString();
+                    string tempDurationFrame25 = ((tempDurationCountF25 * 25) / 1000).ToString();
 
                     // Pads a single digit so frames always show as two digits, e.g. "3" becomes
                     // "03".
@@ -123,13 +123,13 @@ namespace PELBEDOR.SubtitlesMakerProfessional.Core
                     this.Text = No.ToString();
                     int tempStartCountF29 = TimeSpan.FromSeconds(Sub.StartTime).Milliseconds;
                     int tempEndCountF29 = TimeSpan.FromSeconds(Sub.EndTime).Milliseconds;
-                    int tempDuraitonCountF29 = TimeSpan.FromSeconds(Sub.Duration).Milliseconds;
+                    int tempDurationCountF29 = TimeSpan.FromSeconds(Sub.Duration).Milliseconds;
 
                     // Uses 29.97 and truncates, so 999 ms gives 29.94 and frame 29; the range is
                     // 00 to 29.
                     string tempStartFrame29 = ((int)((tempStartCountF29 * 29.97) / 1000)).ToString();
                     string tempEndFrame29 = ((int)((tempEndCountF29 * 29.97) / 1000)).ToString();
-                    string tempDurationFrame29 = ((int)((tempDuraitonCountF29 * 29.97) / 1000)).ToString();
+                    string tempDurationFrame29 = ((int)((tempDurationCountF29 * 29.97) / 1000)).ToString();
 
                     if (tempStartFrame29.Length == 1)
                     {
